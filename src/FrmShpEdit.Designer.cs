@@ -240,6 +240,7 @@ namespace ShpColour
             this.txtBlue.TabIndex = 9;
             this.txtBlue.Text = "0";
             this.txtBlue.TextChanged += new System.EventHandler(this.txtBlue_TextChanged);
+            this.txtBlue.Leave += new System.EventHandler(this.txtBlue_Leave);
             // 
             // txtGreen
             // 
@@ -249,6 +250,7 @@ namespace ShpColour
             this.txtGreen.TabIndex = 8;
             this.txtGreen.Text = "0";
             this.txtGreen.TextChanged += new System.EventHandler(this.txtGreen_TextChanged);
+            this.txtGreen.Leave += new System.EventHandler(this.txtGreen_Leave);
             // 
             // txtRed
             // 
@@ -258,6 +260,7 @@ namespace ShpColour
             this.txtRed.TabIndex = 7;
             this.txtRed.Text = "0";
             this.txtRed.TextChanged += new System.EventHandler(this.txtRed_TextChanged);
+            this.txtRed.Leave += new System.EventHandler(this.txtRed_Leave);
             // 
             // grbCurCol
             // 

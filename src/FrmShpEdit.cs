@@ -207,13 +207,13 @@ namespace ShpColour
                     btnRestore.Text = "Save stored colours (" + savedframes.GetLength(0) + ")";
                     btnRestore.Enabled = true;
                 }
-                // The working colour is reset to the shown frame's colour on every refresh, so an
-                // unsaved edit is lost when changing frames or saving.
-                m_Colour = (byte[])frames[(m_CurFrame - 1)].Clone();
-                lblCurRed.Text = m_Colour[0].ToString();
-                lblCurGreen.Text = m_Colour[1].ToString();
-                lblCurBlue.Text = m_Colour[2].ToString();
-                lblCurColour.BackColor = Color.FromArgb(m_Colour[0], m_Colour[1], m_Colour[2]);
+                // Shows the frame's colour; the new colour in m_Colour stays until the user changes
+                // it.
+                byte[] curColour = frames[(m_CurFrame - 1)];
+                lblCurRed.Text = curColour[0].ToString();
+                lblCurGreen.Text = curColour[1].ToString();
+                lblCurBlue.Text = curColour[2].ToString();
+                lblCurColour.BackColor = Color.FromArgb(curColour[0], curColour[1], curColour[2]);
                 SetColour();
             }
             else
@@ -246,9 +246,8 @@ namespace ShpColour
             CD.Color = Color.FromArgb(m_Colour[0], m_Colour[1], m_Colour[2]); // set current color
             CD.FullOpen = true;
             CD.CustomColors = m_Customcols;
-            CD.ShowDialog();    // open dialog
-            // The colour is read back even if the dialog is cancelled, in which case it is the
-            // colour set before showing it.
+            if (CD.ShowDialog() != DialogResult.OK)    // open dialog; Cancel keeps the colour
+                return;
             m_Colour[0] = CD.Color.R; // ignore 4th part of mycolour var (transparency)
             m_Colour[1] = CD.Color.G;
             m_Colour[2] = CD.Color.B;
@@ -295,9 +294,8 @@ namespace ShpColour
 
         private void CheckFile()
         {
-            // The flag starts true, so a missing file or empty name leaves it true with the
-            // previous frames and frame count still in place.
-            m_ValidSHP = true;
+            // A missing file, a folder or an empty name is invalid.
+            m_ValidSHP = File.Exists(m_Filename);
             if (!string.IsNullOrEmpty(m_Filename) && File.Exists(m_Filename))
             {
                 byte[] infobuffer = new byte[50];
