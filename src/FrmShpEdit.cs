@@ -386,26 +386,33 @@ namespace ShpColour
 
         private void RestoreColours()
         {
-            // Automatically overwrites, since I tell it to Seek to exact position to write.
-            FileStream SHPFile = new FileStream(m_Filename, FileMode.Open, FileAccess.Write);
-            // check if there's enough frames to save the stored info to.
-            int minframes = savedframes.GetLength(0);
-            // Only as many frames as both the stored set and the open file share are written, so a
-            // stored set of 40 copied to a 30-frame file writes frames 1..30.
-            if (m_NrOfFrames < savedframes.GetLength(0))
-                minframes = m_NrOfFrames;
-
-            for (int frcnt = 0; frcnt < minframes; frcnt++)
+            try
             {
-                // seek to the R value of this frame in file.
-                for (int col = 0; col < 3; col++)
+                // Automatically overwrites, since I tell it to Seek to exact position to write.
+                FileStream SHPFile = new FileStream(m_Filename, FileMode.Open, FileAccess.Write);
+                // check if there's enough frames to save the stored info to.
+                int minframes = savedframes.GetLength(0);
+                // Only as many frames as both the stored set and the open file share are written, so a
+                // stored set of 40 copied to a 30-frame file writes frames 1..30.
+                if (m_NrOfFrames < savedframes.GetLength(0))
+                    minframes = m_NrOfFrames;
+
+                for (int frcnt = 0; frcnt < minframes; frcnt++)
                 {
-                    // Uses the same offset rule as reading: 16 + 24 * index + 4 + channel.
-                    SHPFile.Seek(_Framestart + (_Framelen * frcnt) + 4 + col, SeekOrigin.Begin);
-                    SHPFile.WriteByte(savedframes[frcnt][col]);
+                    // seek to the R value of this frame in file.
+                    for (int col = 0; col < 3; col++)
+                    {
+                        // Uses the same offset rule as reading: 16 + 24 * index + 4 + channel.
+                        SHPFile.Seek(_Framestart + (_Framelen * frcnt) + 4 + col, SeekOrigin.Begin);
+                        SHPFile.WriteByte(savedframes[frcnt][col]);
+                    }
                 }
+                SHPFile.Close();
             }
-            SHPFile.Close();
+            catch
+            {
+                MessageBox.Show(this, "Error saving file!", Text, MessageBoxButtons.OK, MessageBoxIcon.Exclamation);
+            }
             CheckFile();
             UpdateGUI();
         }

@@ -196,12 +196,15 @@ namespace ShpColour.Tests
             Assert.Equal(length, new FileInfo(other).Length);
         }
 
-        [Fact]
-        public void SaveToARemovedFileShowsAnErrorAndGoesOn()
+        [Theory]
+        [InlineData("btnSaveAll")]
+        [InlineData("btnRestore")]
+        public void SaveToARemovedFileShowsAnErrorAndGoesOn(string button)
         {
             var form = new TestForm();
             string path = TestForm.MakeShp(2);
             form.Drop(path);
+            form.Press("btnStore");
             File.Delete(path);
             string message = null;
             var timer = new Timer { Interval = 100 };
@@ -217,7 +220,7 @@ namespace ShpColour.Tests
                     }
             };
             timer.Start();
-            form.Press("btnSaveAll");
+            form.Press(button);
             Assert.Equal("MessageBoxForm", message);
             Assert.False(form.IsDisposed);
             form.Drop(TestForm.MakeShp(2));
