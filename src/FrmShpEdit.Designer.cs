@@ -60,7 +60,7 @@ namespace ShpColour
             this.btnNextFrame = new System.Windows.Forms.Button();
             this.btnPrevFrame = new System.Windows.Forms.Button();
             this.lblFrame = new System.Windows.Forms.Label();
-            this.txtFileTodit = new System.Windows.Forms.TextBox();
+            this.txtFileToEdit = new System.Windows.Forms.TextBox();
             this.btnChangeFile = new System.Windows.Forms.Button();
             this.btnExit = new System.Windows.Forms.Button();
             this.label1 = new System.Windows.Forms.Label();
@@ -313,7 +313,7 @@ namespace ShpColour
             this.grbShp.Controls.Add(this.btnNextFrame);
             this.grbShp.Controls.Add(this.btnPrevFrame);
             this.grbShp.Controls.Add(this.lblFrame);
-            this.grbShp.Controls.Add(this.txtFileTodit);
+            this.grbShp.Controls.Add(this.txtFileToEdit);
             this.grbShp.Controls.Add(this.btnChangeFile);
             this.grbShp.Location = new System.Drawing.Point(12, 12);
             this.grbShp.Name = "grbShp";
@@ -402,15 +402,15 @@ namespace ShpColour
             this.lblFrame.TabIndex = 19;
             this.lblFrame.Text = "Frame:";
             // 
-            // txtFileTodit
+            // txtFileToEdit
             // 
-            this.txtFileTodit.Location = new System.Drawing.Point(120, 21);
-            this.txtFileTodit.Name = "txtFileTodit";
-            this.txtFileTodit.ReadOnly = true;
-            this.txtFileTodit.Size = new System.Drawing.Size(264, 20);
-            this.txtFileTodit.TabIndex = 2;
-            this.txtFileTodit.TabStop = false;
-            this.txtFileTodit.WordWrap = false;
+            this.txtFileToEdit.Location = new System.Drawing.Point(120, 21);
+            this.txtFileToEdit.Name = "txtFileToEdit";
+            this.txtFileToEdit.ReadOnly = true;
+            this.txtFileToEdit.Size = new System.Drawing.Size(264, 20);
+            this.txtFileToEdit.TabIndex = 2;
+            this.txtFileToEdit.TabStop = false;
+            this.txtFileToEdit.WordWrap = false;
             // 
             // btnChangeFile
             // 
@@ -519,7 +519,7 @@ namespace ShpColour
         private System.Windows.Forms.Button btnNextFrame;
         private System.Windows.Forms.Button btnPrevFrame;
         private System.Windows.Forms.Label lblFrame;
-        private System.Windows.Forms.TextBox txtFileTodit;
+        private System.Windows.Forms.TextBox txtFileToEdit;
         private System.Windows.Forms.Button btnChangeFile;
         private System.Windows.Forms.Label label1;
 

@@ -339,14 +339,14 @@ namespace ShpColour
             CheckFile();
             if (m_ValidSHP)
             {
-                txtFileTodit.Text = m_Filename;
+                txtFileToEdit.Text = m_Filename;
                 m_CurFrame = 1;
                 EnableGUI();
             }
             else
             {
                 DisableGUI();
-                txtFileTodit.Text = _InvalidFileString;
+                txtFileToEdit.Text = _InvalidFileString;
             }
             UpdateGUI();
         }

@@ -42,7 +42,7 @@ namespace ShpColour.Tests
             var form = new TestForm();
             string path = TestForm.MakeShp(10);
             form.Drop(path, TestForm.MakeShp(3));
-            Assert.Equal(path, form.TextOf("txtFileTodit"));
+            Assert.Equal(path, form.TextOf("txtFileToEdit"));
             Assert.Equal("10", form.TextOf("lblNrOfFrames"));
             Assert.Equal("1", form.TextOf("lblCurFrame"));
             Assert.Equal("0,100,200", form.CurrentColour());
@@ -64,11 +64,11 @@ namespace ShpColour.Tests
                 File.Delete(path);
             var form = new TestForm();
             form.Drop(path);
-            Assert.Equal("Invalid file", form.TextOf("txtFileTodit"));
+            Assert.Equal("Invalid file", form.TextOf("txtFileToEdit"));
             Assert.False(form.Shows("lblFrame"));
             form.Drop(TestForm.MakeShp(4));
             form.Drop(path);
-            Assert.Equal("Invalid file", form.TextOf("txtFileTodit"));
+            Assert.Equal("Invalid file", form.TextOf("txtFileToEdit"));
             Assert.False(form.Shows("lblFrame") || form.Shows("btnSaveAll"));
         }
 
