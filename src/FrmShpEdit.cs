@@ -164,7 +164,7 @@ namespace ShpColour
         {
             // The array holds the same per-frame byte arrays as the list; CheckFile builds a new
             // list each time, so later reloads leave these entries unchanged.
-            savedframes = new byte[frames.ToArray().GetLength(0)][];
+            savedframes = new byte[frames.Count][];
             frames.CopyTo(savedframes, 0);
             UpdateGUI();
         }
@@ -224,8 +224,7 @@ namespace ShpColour
         {
             OpenFileDialog OFD = new OpenFileDialog();
             OFD.Filter = "TS/RA2 SHP file (*.shp,*.tem,*.sno,*.urb,*.ubn,*.des,*.lun)|*.shp;*.tem;*.sno;*.urb;*.ubn;*.des;*.lun|All Files|*.*";
-            DialogResult open = OFD.ShowDialog();
-            if (open == DialogResult.OK)
+            if (OFD.ShowDialog() == DialogResult.OK)
             {
                 m_Filename = OFD.FileName;
                 RefreshFile();
@@ -313,7 +312,7 @@ namespace ShpColour
                 SHPFile.Read(infobuffer, 0, 2);
                 // The frame count is a little-endian 16-bit value at offset 6, e.g. bytes
                 // 0x2C,0x01 give 44 + 256 = 300 frames.
-                m_NrOfFrames = ((int)infobuffer[1] * 256) + (int)infobuffer[0];
+                m_NrOfFrames = (infobuffer[1] * 256) + infobuffer[0];
                 if (m_NrOfFrames == 0)
                     m_ValidSHP = false;
                 else
